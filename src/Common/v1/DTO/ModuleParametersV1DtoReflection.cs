@@ -129,6 +129,237 @@ namespace App.Grpc.Protobuf.Common.v1.DTO {
     }
     #endregion
   }
+#region Messages
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class UpdateModuleParameterRequestV1 : ProtoMessage<UpdateModuleParameterRequestV1>, pb::IMessage<UpdateModuleParameterRequestV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<UpdateModuleParameterRequestV1> _parser = new pb::MessageParser<UpdateModuleParameterRequestV1>(() => new UpdateModuleParameterRequestV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<UpdateModuleParameterRequestV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string TheValue { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class GetAllModuleParametersRequestV1 : ProtoMessage<GetAllModuleParametersRequestV1>, pb::IMessage<GetAllModuleParametersRequestV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<GetAllModuleParametersRequestV1> _parser = new pb::MessageParser<GetAllModuleParametersRequestV1>(() => new GetAllModuleParametersRequestV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetAllModuleParametersRequestV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public bool? WithOptions { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class GetByParamIdModuleParameterRequestV1 : ProtoMessage<GetByParamIdModuleParameterRequestV1>, pb::IMessage<GetByParamIdModuleParameterRequestV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<GetByParamIdModuleParameterRequestV1> _parser = new pb::MessageParser<GetByParamIdModuleParameterRequestV1>(() => new GetByParamIdModuleParameterRequestV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetByParamIdModuleParameterRequestV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string ParamId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public bool? WithOptions { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class SetValueModuleParameterDtoV1 : ProtoMessage<SetValueModuleParameterDtoV1>, pb::IMessage<SetValueModuleParameterDtoV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<SetValueModuleParameterDtoV1> _parser = new pb::MessageParser<SetValueModuleParameterDtoV1>(() => new SetValueModuleParameterDtoV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<SetValueModuleParameterDtoV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string TheValue { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class SetValueModuleParameterRequestV1 : ProtoMessage<SetValueModuleParameterRequestV1>, pb::IMessage<SetValueModuleParameterRequestV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<SetValueModuleParameterRequestV1> _parser = new pb::MessageParser<SetValueModuleParameterRequestV1>(() => new SetValueModuleParameterRequestV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<SetValueModuleParameterRequestV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.Common.v1.DTO.SetValueModuleParameterDtoV1> Params { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.Common.v1.DTO.SetValueModuleParameterDtoV1>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class ModuleParameterResponseV1 : ProtoMessage<ModuleParameterResponseV1>, pb::IMessage<ModuleParameterResponseV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<ModuleParameterResponseV1> _parser = new pb::MessageParser<ModuleParameterResponseV1>(() => new ModuleParameterResponseV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ModuleParameterResponseV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string CategoryId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Datatype { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ParamId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ParamText { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ParamHint { get; set; }
+    public string DefaultValue { get; set; }
+    public string TheValue { get; set; }
+    public bool? CanChange { get; set; }
+    public float? MaxValue { get; set; }
+    public float? MinValue { get; set; }
+    public string ParentParamId { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.Common.v1.DTO.ParameterOptionResponseV1> ParameterOptions { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.Common.v1.DTO.ParameterOptionResponseV1>();
+    public int? SortNo { get; set; }
+    public int? CategorySortNo { get; set; }
+    public string OptionSourceDocType { get; set; }
+    public string CategoryName { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LookupSource { get; set; }
+    public string ValidationLevel { get; set; }
+    public pbc::MapField<string, string> LookupFilters { get; } = new pbc::MapField<string, string>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class ParameterOptionResponseV1 : ProtoMessage<ParameterOptionResponseV1>, pb::IMessage<ParameterOptionResponseV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<ParameterOptionResponseV1> _parser = new pb::MessageParser<ParameterOptionResponseV1>(() => new ParameterOptionResponseV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ParameterOptionResponseV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string ModuleParameterId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Key { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Value { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public int? SortNo { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class ModuleParameterResDtoMessageV1 : ProtoMessage<ModuleParameterResDtoMessageV1>, pb::IMessage<ModuleParameterResDtoMessageV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<ModuleParameterResDtoMessageV1> _parser = new pb::MessageParser<ModuleParameterResDtoMessageV1>(() => new ModuleParameterResDtoMessageV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ModuleParameterResDtoMessageV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParameterResponseV1 Data { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class ModuleParameterPageResDtoV1 : ProtoMessage<ModuleParameterPageResDtoV1>, pb::IMessage<ModuleParameterPageResDtoV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<ModuleParameterPageResDtoV1> _parser = new pb::MessageParser<ModuleParameterPageResDtoV1>(() => new ModuleParameterPageResDtoV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ModuleParameterPageResDtoV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParameterResponseV1> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParameterResponseV1>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class ModuleParameterPageResDtoMessageV1 : ProtoMessage<ModuleParameterPageResDtoMessageV1>, pb::IMessage<ModuleParameterPageResDtoMessageV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<ModuleParameterPageResDtoMessageV1> _parser = new pb::MessageParser<ModuleParameterPageResDtoMessageV1>(() => new ModuleParameterPageResDtoMessageV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ModuleParameterPageResDtoMessageV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParameterPageResDtoV1 Data { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class ModuleParameterListResDtoV1 : ProtoMessage<ModuleParameterListResDtoV1>, pb::IMessage<ModuleParameterListResDtoV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<ModuleParameterListResDtoV1> _parser = new pb::MessageParser<ModuleParameterListResDtoV1>(() => new ModuleParameterListResDtoV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ModuleParameterListResDtoV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[10]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParameterResponseV1> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParameterResponseV1>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class ModuleParameterListResDtoMessageV1 : ProtoMessage<ModuleParameterListResDtoMessageV1>, pb::IMessage<ModuleParameterListResDtoMessageV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<ModuleParameterListResDtoMessageV1> _parser = new pb::MessageParser<ModuleParameterListResDtoMessageV1>(() => new ModuleParameterListResDtoMessageV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ModuleParameterListResDtoMessageV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParametersV1DtoReflection.Descriptor.MessageTypes[11]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.ModuleParameterListResDtoV1 Data { get; set; }
+}
+
+#endregion
 }
 
 #endregion Designer generated code

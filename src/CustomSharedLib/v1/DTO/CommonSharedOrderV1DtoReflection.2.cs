@@ -870,6 +870,1157 @@ namespace App.Grpc.Protobuf.CustomSharedLib.v1.DTO {
     #endregion
 
   }
+#region Messages
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonEditOrderRequestV1 : ProtoMessage<CommonEditOrderRequestV1>, pb::IMessage<CommonEditOrderRequestV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonEditOrderRequestV1> _parser = new pb::MessageParser<CommonEditOrderRequestV1>(() => new CommonEditOrderRequestV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonEditOrderRequestV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set; }
+    public string SeriesId { get; set; }
+    public string Series { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set; }
+    public string StateId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest> DeletedItemIds { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest>();
+    public string SourceDocCode { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderHeaderAmountDto AmountDetails { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderHeaderRecurrsionDto RecursionDetails { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderHeaderReturnDto ReturnDetails { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonEditOrderLineRequestV1> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonEditOrderLineRequestV1>();
+    public string TargetWarehouseCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonEditOrderLineRequestV1 : ProtoMessage<CommonEditOrderLineRequestV1>, pb::IMessage<CommonEditOrderLineRequestV1>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonEditOrderLineRequestV1> _parser = new pb::MessageParser<CommonEditOrderLineRequestV1>(() => new CommonEditOrderLineRequestV1());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonEditOrderLineRequestV1> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set; }
+    public string ItemId { get; set; }
+    public string ItemDesc { get; set; }
+    public double? Qty { get; set; }
+    public string UnitId { get; set; }
+    public double? UnitFactor { get; set; }
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineBatchReq> ItemBatches { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineBatchReq>();
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest> DeletedBatchesIds { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest>();
+    public string BatchId { get; set; }
+    public double? DemandQty { get; set; }
+    public double? OrderQty { get; set; }
+    public string DepartmentId { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineAmountDto AmountDetails { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string BatchCode { get; set; }
+    public string DepartmentCode { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonEditOrderRequest : ProtoMessage<CommonEditOrderRequest>, pb::IMessage<CommonEditOrderRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonEditOrderRequest> _parser = new pb::MessageParser<CommonEditOrderRequest>(() => new CommonEditOrderRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonEditOrderRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditOrderHeaderRequest CommonReq { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderHeaderAmountDto AmountDetails { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderHeaderRecurrsionDto RecursionDetails { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderHeaderReturnDto ReturnDetails { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditCommonOrderLineWithAmountRequest> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditCommonOrderLineWithAmountRequest>();
+    public string SeriesId { get; set; }
+    public string Series { get; set; }
+    public string OrderNo { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest> DeletedItemIds { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest>();
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonEditOrderLineRequest : ProtoMessage<CommonEditOrderLineRequest>, pb::IMessage<CommonEditOrderLineRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonEditOrderLineRequest> _parser = new pb::MessageParser<CommonEditOrderLineRequest>(() => new CommonEditOrderLineRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonEditOrderLineRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditOrderLineRequest CommonReq { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineAmountDto AmountDetails { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderHeaderResponse : ProtoMessage<CommonOrderHeaderResponse>, pb::IMessage<CommonOrderHeaderResponse>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderHeaderResponse> _parser = new pb::MessageParser<CommonOrderHeaderResponse>(() => new CommonOrderHeaderResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderHeaderResponse> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string SeriesId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Series { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string FullNo { get; set; }
+    public string StateId { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderStateResDto StateRes { get; set; }
+    public string CurrencyId { get; set; }
+    public bool? IsReturnOrder { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderHeaderAmountResDto AmountDetails { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderHeaderReturnResDto ReturnDetails { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderHeaderRecurrsionResDto RecursionDetails { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderLineResponse> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderLineResponse>();
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public string DocCode { get; set; }
+    public string SupplierId { get; set; }
+    public string CustomerId { get; set; }
+    public string DepartmentId { get; set; }
+    public string DisplayedState { get; set; }
+    public string ApprovalInstanceId { get; set; }
+    public string ApprovalStatus { get; set; }
+    public string PartnerCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string CurrencyCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+    public int? Prints { get; set; }
+    public string CompanyInfo { get; set; }
+    public string ShipTo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp CreatedAt { get; set; }
+    public string CreatedBy { get; set; }
+    public string ItemsDocCode { get; set; }
+    public double OrderQty { get; set; }
+    public double? AmountFC { get; set; }
+    public double? AmountHC { get; set; }
+    public pbc::MapField<string, string> AdditionalWFData { get; } = new pbc::MapField<string, string>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderHeaderKanbanResponse : ProtoMessage<CommonOrderHeaderKanbanResponse>, pb::IMessage<CommonOrderHeaderKanbanResponse>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderHeaderKanbanResponse> _parser = new pb::MessageParser<CommonOrderHeaderKanbanResponse>(() => new CommonOrderHeaderKanbanResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderHeaderKanbanResponse> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string SeriesId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Series { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string WarehouseId { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string FullNo { get; set; }
+    public string StateId { get; set; }
+    public string CurrencyId { get; set; }
+    public bool? IsReturnOrder { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderLineKanbanResponse> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderLineKanbanResponse>();
+    public string SupplierId { get; set; }
+    public string CustomerId { get; set; }
+    public string DepartmentId { get; set; }
+    public double? DiscountTotal { get; set; }
+    public double? TaxTotal { get; set; }
+    public double? SubTotal { get; set; }
+    public double? TotalAmount { get; set; }
+    public string PartnerCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string DepartmentCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string CurrencyCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+    public string ShipTo { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderLineKanbanResponse : ProtoMessage<CommonOrderLineKanbanResponse>, pb::IMessage<CommonOrderLineKanbanResponse>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderLineKanbanResponse> _parser = new pb::MessageParser<CommonOrderLineKanbanResponse>(() => new CommonOrderLineKanbanResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderLineKanbanResponse> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ItemId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ItemDesc { get; set; }
+    public double Qty { get; set; }
+    public string UnitId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public int? LineNo { get; set; }
+    public double? Price { get; set; }
+    public string PriceUnitId { get; set; }
+    public double? Amount { get; set; }
+    public double? DiscountAmount { get; set; }
+    public string VatCodeId { get; set; }
+    public double? VatPercent { get; set; }
+    public double? NetPrice { get; set; }
+    public double? VatAmount { get; set; }
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string VatCode { get; set; }
+    public string PriceUnitCode { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderKanbanPageResDto : ProtoMessage<CommonOrderKanbanPageResDto>, pb::IMessage<CommonOrderKanbanPageResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderKanbanPageResDto> _parser = new pb::MessageParser<CommonOrderKanbanPageResDto>(() => new CommonOrderKanbanPageResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderKanbanPageResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderHeaderKanbanResponse> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderHeaderKanbanResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderKanbanPageResDtoMessage : ProtoMessage<CommonOrderKanbanPageResDtoMessage>, pb::IMessage<CommonOrderKanbanPageResDtoMessage>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderKanbanPageResDtoMessage> _parser = new pb::MessageParser<CommonOrderKanbanPageResDtoMessage>(() => new CommonOrderKanbanPageResDtoMessage());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderKanbanPageResDtoMessage> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderKanbanPageResDto Data { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderLineResponse : ProtoMessage<CommonOrderLineResponse>, pb::IMessage<CommonOrderLineResponse>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderLineResponse> _parser = new pb::MessageParser<CommonOrderLineResponse>(() => new CommonOrderLineResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderLineResponse> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ItemId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ItemDesc { get; set; }
+    public double Qty { get; set; }
+    public string UnitId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public double? ProcessedQty { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineAmountResDto AmountDetails { get; set; }
+    public string ChainStatus { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineBatchResDto> ItemBatches { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineBatchResDto>();
+    public double? UnitFactor { get; set; }
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string ItemCustomerLookupId { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderResDtoMessage : ProtoMessage<CommonOrderResDtoMessage>, pb::IMessage<CommonOrderResDtoMessage>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderResDtoMessage> _parser = new pb::MessageParser<CommonOrderResDtoMessage>(() => new CommonOrderResDtoMessage());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderResDtoMessage> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[10]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderHeaderResponse Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderPageResDto : ProtoMessage<CommonOrderPageResDto>, pb::IMessage<CommonOrderPageResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderPageResDto> _parser = new pb::MessageParser<CommonOrderPageResDto>(() => new CommonOrderPageResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderPageResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[11]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderHeaderResponse> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderHeaderResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderPageResDtoMessage : ProtoMessage<CommonOrderPageResDtoMessage>, pb::IMessage<CommonOrderPageResDtoMessage>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderPageResDtoMessage> _parser = new pb::MessageParser<CommonOrderPageResDtoMessage>(() => new CommonOrderPageResDtoMessage());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderPageResDtoMessage> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[12]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderPageResDto Data { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderListResDto : ProtoMessage<CommonOrderListResDto>, pb::IMessage<CommonOrderListResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderListResDto> _parser = new pb::MessageParser<CommonOrderListResDto>(() => new CommonOrderListResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderListResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[13]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderHeaderResponse> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderHeaderResponse>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderListResDtoMessage : ProtoMessage<CommonOrderListResDtoMessage>, pb::IMessage<CommonOrderListResDtoMessage>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderListResDtoMessage> _parser = new pb::MessageParser<CommonOrderListResDtoMessage>(() => new CommonOrderListResDtoMessage());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderListResDtoMessage> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[14]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonOrderListResDto Data { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class EditOrderHeaderRequest : ProtoMessage<EditOrderHeaderRequest>, pb::IMessage<EditOrderHeaderRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<EditOrderHeaderRequest> _parser = new pb::MessageParser<EditOrderHeaderRequest>(() => new EditOrderHeaderRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<EditOrderHeaderRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[15]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set; }
+    public string SeriesId { get; set; }
+    public string Series { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set; }
+    public string StateId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string SourceDocCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderHeaderAmountDto : ProtoMessage<OrderHeaderAmountDto>, pb::IMessage<OrderHeaderAmountDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderHeaderAmountDto> _parser = new pb::MessageParser<OrderHeaderAmountDto>(() => new OrderHeaderAmountDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderHeaderAmountDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[16]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string CurrencyId { get; set; }
+    public double? ExchangeRate { get; set; }
+    public string ExchangeOp { get; set; }
+    public bool? DiscountAsOrderLevel { get; set; }
+    public bool? IsPercentageDiscount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountTotal { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public double? TaxTotal { get; set; }
+    public double? SubTotal { get; set; }
+    public double? TotalAmount { get; set; }
+    public double? Adjustment { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp DueDate { get; set; }
+    public string CurrencyCode { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderHeaderRecurrsionDto : ProtoMessage<OrderHeaderRecurrsionDto>, pb::IMessage<OrderHeaderRecurrsionDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderHeaderRecurrsionDto> _parser = new pb::MessageParser<OrderHeaderRecurrsionDto>(() => new OrderHeaderRecurrsionDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderHeaderRecurrsionDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[17]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public bool? IsRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp StartRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp EndRecurring { get; set; }
+    public string RecurringProfileId { get; set; }
+    public int? DaysCount { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp NextExecution { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderHeaderReturnDto : ProtoMessage<OrderHeaderReturnDto>, pb::IMessage<OrderHeaderReturnDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderHeaderReturnDto> _parser = new pb::MessageParser<OrderHeaderReturnDto>(() => new OrderHeaderReturnDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderHeaderReturnDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[18]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public bool? IsReturnOrder { get; set; }
+    public string ReturnReason { get; set; }
+    public string ReturnReference { get; set; }
+    public string ReturnReferenceId { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class EditOrderLineRequest : ProtoMessage<EditOrderLineRequest>, pb::IMessage<EditOrderLineRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<EditOrderLineRequest> _parser = new pb::MessageParser<EditOrderLineRequest>(() => new EditOrderLineRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<EditOrderLineRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[19]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set; }
+    public string ItemId { get; set; }
+    public string ItemDesc { get; set; }
+    public double? Qty { get; set; }
+    public string UnitId { get; set; }
+    public double? UnitFactor { get; set; }
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineBatchReq> ItemBatches { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineBatchReq>();
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest> DeletedBatchesIds { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest>();
+    public string BatchId { get; set; }
+    public double? DemandQty { get; set; }
+    public double? OrderQty { get; set; }
+    public string DepartmentId { get; set; }
+    public string CorrelationalId { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string DepartmentCode { get; set; }
+    public string BatchCode { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderLineAmountDto : ProtoMessage<OrderLineAmountDto>, pb::IMessage<OrderLineAmountDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderLineAmountDto> _parser = new pb::MessageParser<OrderLineAmountDto>(() => new OrderLineAmountDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderLineAmountDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[20]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public double? Price { get; set; }
+    public string PriceUnitId { get; set; }
+    public double? PriceUnitFactor { get; set; }
+    public double? Amount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountAmount { get; set; }
+    public string VatCodeId { get; set; }
+    public double? VatPercent { get; set; }
+    public double? VatAmount { get; set; }
+    public string PriceUnitCode { get; set; }
+    public string VatCode { get; set; }
+    public double? ItemCost { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderLineBatchReq : ProtoMessage<OrderLineBatchReq>, pb::IMessage<OrderLineBatchReq>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderLineBatchReq> _parser = new pb::MessageParser<OrderLineBatchReq>(() => new OrderLineBatchReq());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderLineBatchReq> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[21]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set; }
+    public string BatchId { get; set; }
+    public double? Qty { get; set; }
+    public string BatchCode { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderLineBatchResDto : ProtoMessage<OrderLineBatchResDto>, pb::IMessage<OrderLineBatchResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderLineBatchResDto> _parser = new pb::MessageParser<OrderLineBatchResDto>(() => new OrderLineBatchResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderLineBatchResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[22]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set; }
+    public string BatchId { get; set; }
+    public double? Qty { get; set; }
+    public string BatchNo { get; set; }
+    public string SerialNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp ExpireDate { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonChangeOrderStateRequest : ProtoMessage<CommonChangeOrderStateRequest>, pb::IMessage<CommonChangeOrderStateRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonChangeOrderStateRequest> _parser = new pb::MessageParser<CommonChangeOrderStateRequest>(() => new CommonChangeOrderStateRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonChangeOrderStateRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[23]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string StateId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string OtherText { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DeleteOrderItemRequest : ProtoMessage<DeleteOrderItemRequest>, pb::IMessage<DeleteOrderItemRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DeleteOrderItemRequest> _parser = new pb::MessageParser<DeleteOrderItemRequest>(() => new DeleteOrderItemRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DeleteOrderItemRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[24]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderHeaderResDto : ProtoMessage<OrderHeaderResDto>, pb::IMessage<OrderHeaderResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderHeaderResDto> _parser = new pb::MessageParser<OrderHeaderResDto>(() => new OrderHeaderResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderHeaderResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[25]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string SeriesId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Series { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string FullNo { get; set; }
+    public string StateId { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderStateResDto StateRes { get; set; }
+    public string CurrencyId { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+    public string CurrencyCode { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderHeaderAmountResDto : ProtoMessage<OrderHeaderAmountResDto>, pb::IMessage<OrderHeaderAmountResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderHeaderAmountResDto> _parser = new pb::MessageParser<OrderHeaderAmountResDto>(() => new OrderHeaderAmountResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderHeaderAmountResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[26]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp DueDate { get; set; }
+    public string CurrencyId { get; set; }
+    public bool? DiscountAsOrderLevel { get; set; }
+    public bool? IsPercentageDiscount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountTotal { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public double? TaxTotal { get; set; }
+    public double? SubTotal { get; set; }
+    public double? TotalAmount { get; set; }
+    public double? Adjustment { get; set; }
+    public double? ExchangeRate { get; set; }
+    public string CurrencyCode { get; set; }
+    public string ExchangeOp { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderHeaderRecurrsionResDto : ProtoMessage<OrderHeaderRecurrsionResDto>, pb::IMessage<OrderHeaderRecurrsionResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderHeaderRecurrsionResDto> _parser = new pb::MessageParser<OrderHeaderRecurrsionResDto>(() => new OrderHeaderRecurrsionResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderHeaderRecurrsionResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[27]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public bool? IsRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp StartRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp EndRecurring { get; set; }
+    public string RecurringProfileId { get; set; }
+    public int? DaysCount { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp NextExecution { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderHeaderReturnResDto : ProtoMessage<OrderHeaderReturnResDto>, pb::IMessage<OrderHeaderReturnResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderHeaderReturnResDto> _parser = new pb::MessageParser<OrderHeaderReturnResDto>(() => new OrderHeaderReturnResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderHeaderReturnResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[28]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public bool? IsReturnOrder { get; set; }
+    public string ReturnReason { get; set; }
+    public string ReturnReference { get; set; }
+    public string ReturnReferenceId { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderStateResDto : ProtoMessage<OrderStateResDto>, pb::IMessage<OrderStateResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderStateResDto> _parser = new pb::MessageParser<OrderStateResDto>(() => new OrderStateResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderStateResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[29]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string StateId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public bool CanCancel { get; set; }
+    public bool CanClose { get; set; }
+    public bool CanUnApprove { get; set; }
+    public bool? SentToApprove { get; set; }
+    public bool? IsConfirmed { get; set; }
+    public bool? IsRejected { get; set; }
+    public bool? IsCancelled { get; set; }
+    public bool? IsApproved { get; set; }
+    public bool? IsReleased { get; set; }
+    public bool? IsClosed { get; set; }
+    public bool? IsLocked { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp ReleasedDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp ClosedDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp CancelledDate { get; set; }
+    public string DisplayedState { get; set; }
+    public string CancelReason { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderLineResDto : ProtoMessage<OrderLineResDto>, pb::IMessage<OrderLineResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderLineResDto> _parser = new pb::MessageParser<OrderLineResDto>(() => new OrderLineResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderLineResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[30]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ItemId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ItemDesc { get; set; }
+    public double Qty { get; set; }
+    public string UnitId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public double? ProcessedQty { get; set; }
+    public double? UnitFactor { get; set; }
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class OrderLineAmountResDto : ProtoMessage<OrderLineAmountResDto>, pb::IMessage<OrderLineAmountResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<OrderLineAmountResDto> _parser = new pb::MessageParser<OrderLineAmountResDto>(() => new OrderLineAmountResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<OrderLineAmountResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[31]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public double? Price { get; set; }
+    public string PriceUnitId { get; set; }
+    public double? Amount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountAmount { get; set; }
+    public string VatCodeId { get; set; }
+    public double? VatPercent { get; set; }
+    public double? NetPrice { get; set; }
+    public double? VatAmount { get; set; }
+    public double? PriceUnitFactor { get; set; }
+    public string BPriceUnitCode { get; set; }
+    public string VatCode { get; set; }
+    public double? ItemCost { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class EditCommonOrderLineWithAmountRequest : ProtoMessage<EditCommonOrderLineWithAmountRequest>, pb::IMessage<EditCommonOrderLineWithAmountRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<EditCommonOrderLineWithAmountRequest> _parser = new pb::MessageParser<EditCommonOrderLineWithAmountRequest>(() => new EditCommonOrderLineWithAmountRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<EditCommonOrderLineWithAmountRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[32]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditOrderLineRequest CommonReq { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineAmountDto AmountDetails { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CommonOrderLineWithAmountResponse : ProtoMessage<CommonOrderLineWithAmountResponse>, pb::IMessage<CommonOrderLineWithAmountResponse>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CommonOrderLineWithAmountResponse> _parser = new pb::MessageParser<CommonOrderLineWithAmountResponse>(() => new CommonOrderLineWithAmountResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CommonOrderLineWithAmountResponse> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[33]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ItemId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ItemDesc { get; set; }
+    public double Qty { get; set; }
+    public string UnitId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public double? UnitFactor { get; set; }
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public double? ProcessedQty { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineAmountResDto AmountDetails { get; set; }
+    public string ChainStatus { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineBatchResDto> ItemBatches { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineBatchResDto>();
+    public string BatchId { get; set; }
+    public double? DemandQty { get; set; }
+    public double? OrderQty { get; set; }
+    public double? ReturnedQty { get; set; }
+    public string CorrelationalId { get; set; }
+    public string DepartmentId { get; set; }
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string DepartmentCode { get; set; }
+    public string BatchCode { get; set; }
+    public string ItemCustomerLookupId { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class FlatCommonEditOrderRequest : ProtoMessage<FlatCommonEditOrderRequest>, pb::IMessage<FlatCommonEditOrderRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<FlatCommonEditOrderRequest> _parser = new pb::MessageParser<FlatCommonEditOrderRequest>(() => new FlatCommonEditOrderRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<FlatCommonEditOrderRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[34]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set; }
+    public string SeriesId { get; set; }
+    public string Series { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set; }
+    public string StateId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string SourceDocCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+    public string CurrencyId { get; set; }
+    public double? ExchangeRate { get; set; }
+    public bool? DiscountAsOrderLevel { get; set; }
+    public bool? IsPercentageDiscount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountTotal { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public double? TaxTotal { get; set; }
+    public double? SubTotal { get; set; }
+    public double? TotalAmount { get; set; }
+    public double? Adjustment { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp DueDate { get; set; }
+    public string CurrencyCode { get; set; }
+    public bool? IsRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp StartRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp EndRecurring { get; set; }
+    public string RecurringProfileId { get; set; }
+    public int? DaysCount { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp NextExecution { get; set; }
+    public bool? IsReturnOrder { get; set; }
+    public string ReturnReason { get; set; }
+    public string ReturnReference { get; set; }
+    public string ReturnReferenceId { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.FlatEditCommonOrderLineWithAmountRequest> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.FlatEditCommonOrderLineWithAmountRequest>();
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest> DeletedItemIds { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest>();
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public string CustomerId { get; set; }
+    public string CustomerPo { get; set; }
+    public string CustomerNo { get; set; }
+    public string SupplierId { get; set; }
+    public double? ExchangeOp { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class FlatEditCommonOrderLineWithAmountRequest : ProtoMessage<FlatEditCommonOrderLineWithAmountRequest>, pb::IMessage<FlatEditCommonOrderLineWithAmountRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<FlatEditCommonOrderLineWithAmountRequest> _parser = new pb::MessageParser<FlatEditCommonOrderLineWithAmountRequest>(() => new FlatEditCommonOrderLineWithAmountRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<FlatEditCommonOrderLineWithAmountRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[35]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set; }
+    public string ItemId { get; set; }
+    public string ItemDesc { get; set; }
+    public double? Qty { get; set; }
+    public string UnitId { get; set; }
+    public double? UnitFactor { get; set; }
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineBatchReq> ItemBatches { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OrderLineBatchReq>();
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest> DeletedBatchesIds { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteOrderItemRequest>();
+    public string BatchId { get; set; }
+    public double? DemandQty { get; set; }
+    public double? OrderQty { get; set; }
+    public string DepartmentId { get; set; }
+    public string CorrelationalId { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string DepartmentCode { get; set; }
+    public string BatchCode { get; set; }
+    public double? Price { get; set; }
+    public string PriceUnitId { get; set; }
+    public double? PriceUnitFactor { get; set; }
+    public double? Amount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountAmount { get; set; }
+    public string VatCodeId { get; set; }
+    public double? VatPercent { get; set; }
+    public double? VatAmount { get; set; }
+    public string PriceUnitCode { get; set; }
+    public string VatCode { get; set; }
+    public double? ItemCost { get; set; }
+}
+
+#endregion
 }
 
 #endregion Designer generated code

@@ -204,6 +204,389 @@ namespace App.Grpc.Protobuf.CustomSharedLib.v1.DTO {
     #endregion
 
   }
+#region Messages
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CreateDynamicFieldRequest : ProtoMessage<CreateDynamicFieldRequest>, pb::IMessage<CreateDynamicFieldRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<CreateDynamicFieldRequest> _parser = new pb::MessageParser<CreateDynamicFieldRequest>(() => new CreateDynamicFieldRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<CreateDynamicFieldRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string DynamicFieldCategoryId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public int SortNo { get; set; }
+    public string FieldLabel { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Datatype { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public bool IsRequired { get; set; }
+    public string MinValue { get; set; }
+    public string MaxValue { get; set; }
+    public string DefaultValue { get; set; }
+    public string FieldHint { get; set; }
+    public string Notes { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string DocCode { get; set; }
+    public int? DocumentId { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditDynamicFieldOptionsRequest> Options { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditDynamicFieldOptionsRequest>();
+    public bool? OptionsFromLookup { get; set; }
+    public string LookupSource { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class UpdateDynamicFieldRequest : ProtoMessage<UpdateDynamicFieldRequest>, pb::IMessage<UpdateDynamicFieldRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<UpdateDynamicFieldRequest> _parser = new pb::MessageParser<UpdateDynamicFieldRequest>(() => new UpdateDynamicFieldRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<UpdateDynamicFieldRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public int? SortNo { get; set; }
+    public string FieldLabel { get; set; }
+    public string Datatype { get; set; }
+    public bool? IsRequired { get; set; }
+    public string MinValue { get; set; }
+    public string MaxValue { get; set; }
+    public string DefaultValue { get; set; }
+    public string FieldHint { get; set; }
+    public string Notes { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string DynamicFieldCategoryId { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditDynamicFieldOptionsRequest> Options { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditDynamicFieldOptionsRequest>();
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteDynamicFieldOptionRequest> DeletedOptions { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DeleteDynamicFieldOptionRequest>();
+    public bool? OptionsFromLookup { get; set; }
+    public string LookupSource { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class EditDynamicFieldOptionsRequest : ProtoMessage<EditDynamicFieldOptionsRequest>, pb::IMessage<EditDynamicFieldOptionsRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<EditDynamicFieldOptionsRequest> _parser = new pb::MessageParser<EditDynamicFieldOptionsRequest>(() => new EditDynamicFieldOptionsRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<EditDynamicFieldOptionsRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set; }
+    public string OptionKey { get; set; }
+    public string OptionValue { get; set; }
+    public string Notes { get; set; }
+    public bool? IsEnabled { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DeleteDynamicFieldOptionRequest : ProtoMessage<DeleteDynamicFieldOptionRequest>, pb::IMessage<DeleteDynamicFieldOptionRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DeleteDynamicFieldOptionRequest> _parser = new pb::MessageParser<DeleteDynamicFieldOptionRequest>(() => new DeleteDynamicFieldOptionRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DeleteDynamicFieldOptionRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldOptionsResponse : ProtoMessage<DynamicFieldOptionsResponse>, pb::IMessage<DynamicFieldOptionsResponse>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldOptionsResponse> _parser = new pb::MessageParser<DynamicFieldOptionsResponse>(() => new DynamicFieldOptionsResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldOptionsResponse> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string OptionKey { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string OptionValue { get; set; }
+    public string Notes { get; set; }
+    public bool? IsEnabled { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldResponse : ProtoMessage<DynamicFieldResponse>, pb::IMessage<DynamicFieldResponse>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldResponse> _parser = new pb::MessageParser<DynamicFieldResponse>(() => new DynamicFieldResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldResponse> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public int? SortNo { get; set; }
+    public string FieldLabel { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Datatype { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public bool? IsRequired { get; set; }
+    public string MinValue { get; set; }
+    public string MaxValue { get; set; }
+    public string DefaultValue { get; set; }
+    public string FieldHint { get; set; }
+    public string Notes { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string DynamicFieldCategoryId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string DocCode { get; set; }
+    public int? DocumentId { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldOptionsResponse> Options { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldOptionsResponse>();
+    public int? CategorySortNo { get; set; }
+    public bool? OptionsFromLookup { get; set; }
+    public string LookupSource { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldResDtoMessage : ProtoMessage<DynamicFieldResDtoMessage>, pb::IMessage<DynamicFieldResDtoMessage>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldResDtoMessage> _parser = new pb::MessageParser<DynamicFieldResDtoMessage>(() => new DynamicFieldResDtoMessage());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldResDtoMessage> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldResponse Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldPageResDto : ProtoMessage<DynamicFieldPageResDto>, pb::IMessage<DynamicFieldPageResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldPageResDto> _parser = new pb::MessageParser<DynamicFieldPageResDto>(() => new DynamicFieldPageResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldPageResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldResponse> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldPageResDtoMessage : ProtoMessage<DynamicFieldPageResDtoMessage>, pb::IMessage<DynamicFieldPageResDtoMessage>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldPageResDtoMessage> _parser = new pb::MessageParser<DynamicFieldPageResDtoMessage>(() => new DynamicFieldPageResDtoMessage());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldPageResDtoMessage> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldPageResDto Data { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldListResDto : ProtoMessage<DynamicFieldListResDto>, pb::IMessage<DynamicFieldListResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldListResDto> _parser = new pb::MessageParser<DynamicFieldListResDto>(() => new DynamicFieldListResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldListResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldResponse> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldResponse>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldListResDtoMessage : ProtoMessage<DynamicFieldListResDtoMessage>, pb::IMessage<DynamicFieldListResDtoMessage>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldListResDtoMessage> _parser = new pb::MessageParser<DynamicFieldListResDtoMessage>(() => new DynamicFieldListResDtoMessage());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldListResDtoMessage> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[10]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldListResDto Data { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class SetDynamicFieldValueRequest : ProtoMessage<SetDynamicFieldValueRequest>, pb::IMessage<SetDynamicFieldValueRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<SetDynamicFieldValueRequest> _parser = new pb::MessageParser<SetDynamicFieldValueRequest>(() => new SetDynamicFieldValueRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<SetDynamicFieldValueRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[11]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int DocumentId { get; set; }
+    public string RecordId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditDynamicFieldValueRequest> Fields { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.EditDynamicFieldValueRequest>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class EditDynamicFieldValueRequest : ProtoMessage<EditDynamicFieldValueRequest>, pb::IMessage<EditDynamicFieldValueRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<EditDynamicFieldValueRequest> _parser = new pb::MessageParser<EditDynamicFieldValueRequest>(() => new EditDynamicFieldValueRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<EditDynamicFieldValueRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[12]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string DynamicFieldId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string TheValue { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DocumentDynamicFieldWithValuesRequest : ProtoMessage<DocumentDynamicFieldWithValuesRequest>, pb::IMessage<DocumentDynamicFieldWithValuesRequest>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DocumentDynamicFieldWithValuesRequest> _parser = new pb::MessageParser<DocumentDynamicFieldWithValuesRequest>(() => new DocumentDynamicFieldWithValuesRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DocumentDynamicFieldWithValuesRequest> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[13]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int? DocumentId { get; set; }
+    public string DocCode { get; set; }
+    public string RecordId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldWithValueResponse : ProtoMessage<DynamicFieldWithValueResponse>, pb::IMessage<DynamicFieldWithValueResponse>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldWithValueResponse> _parser = new pb::MessageParser<DynamicFieldWithValueResponse>(() => new DynamicFieldWithValueResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldWithValueResponse> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[14]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public int? SortNo { get; set; }
+    public string FieldLabel { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Datatype { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public bool? IsRequired { get; set; }
+    public string MinValue { get; set; }
+    public string MaxValue { get; set; }
+    public string DefaultValue { get; set; }
+    public string FieldHint { get; set; }
+    public string Notes { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string DynamicFieldCategoryId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string DocCode { get; set; }
+    public int? DocumentId { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldOptionsResponse> Options { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldOptionsResponse>();
+    public int? CategorySortNo { get; set; }
+    public string TheValue { get; set; }
+    public string RecordId { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldWithValueResDtoMessage : ProtoMessage<DynamicFieldWithValueResDtoMessage>, pb::IMessage<DynamicFieldWithValueResDtoMessage>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldWithValueResDtoMessage> _parser = new pb::MessageParser<DynamicFieldWithValueResDtoMessage>(() => new DynamicFieldWithValueResDtoMessage());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldWithValueResDtoMessage> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[15]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldWithValueResponse Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldWithValueListResDto : ProtoMessage<DynamicFieldWithValueListResDto>, pb::IMessage<DynamicFieldWithValueListResDto>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldWithValueListResDto> _parser = new pb::MessageParser<DynamicFieldWithValueListResDto>(() => new DynamicFieldWithValueListResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldWithValueListResDto> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[16]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldWithValueResponse> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldWithValueResponse>();
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class DynamicFieldWithValueListResDtoMessage : ProtoMessage<DynamicFieldWithValueListResDtoMessage>, pb::IMessage<DynamicFieldWithValueListResDtoMessage>
+    , pb::IBufferMessage
+{
+    private static readonly pb::MessageParser<DynamicFieldWithValueListResDtoMessage> _parser = new pb::MessageParser<DynamicFieldWithValueListResDtoMessage>(() => new DynamicFieldWithValueListResDtoMessage());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<DynamicFieldWithValueListResDtoMessage> Parser { get { return _parser; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldV1DtoReflection.Descriptor.MessageTypes[17]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.DynamicFieldWithValueListResDto Data { get; set; }
+}
+
+#endregion
 }
 
 #endregion Designer generated code

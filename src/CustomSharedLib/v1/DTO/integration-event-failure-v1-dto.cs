@@ -127,7 +127,7 @@ namespace App.Grpc.Protobuf.CustomSharedLib.v1.DTO {
   }
 #region Messages
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-public sealed partial class GetPageFailedIntegrationEventsReqDto : pb::IMessage<GetPageFailedIntegrationEventsReqDto>
+public sealed partial class GetPageFailedIntegrationEventsReqDto : ProtoMessage<GetPageFailedIntegrationEventsReqDto>, pb::IMessage<GetPageFailedIntegrationEventsReqDto>
     , pb::IBufferMessage
 {
     /// <summary>
@@ -141,6 +141,7 @@ public sealed partial class GetPageFailedIntegrationEventsReqDto : pb::IMessage<
     /// until such a field appears.
     /// </summary>
     private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<GetPageFailedIntegrationEventsReqDto> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
         // Each MessageTypes index is the message's position in the type table passed to
@@ -149,10 +150,16 @@ public sealed partial class GetPageFailedIntegrationEventsReqDto : pb::IMessage<
         // index makes a class report another message's descriptor.
         get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.IntegrationEventFailureV1DtoReflection.Descriptor.MessageTypes[0]; }
     }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto PageReq { get; set; }
+    public int? Status { get; set; }
+    public string IntegrationEventName { get; set; }
+    public string Search { get; set; }
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-public sealed partial class ResolveFailedIntegrationEventReqDto : pb::IMessage<ResolveFailedIntegrationEventReqDto>
+public sealed partial class ResolveFailedIntegrationEventReqDto : ProtoMessage<ResolveFailedIntegrationEventReqDto>, pb::IMessage<ResolveFailedIntegrationEventReqDto>
     , pb::IBufferMessage
 {
     /// <summary>
@@ -161,15 +168,20 @@ public sealed partial class ResolveFailedIntegrationEventReqDto : pb::IMessage<R
     /// </summary>
     private static readonly pb::MessageParser<ResolveFailedIntegrationEventReqDto> _parser = new pb::MessageParser<ResolveFailedIntegrationEventReqDto>(() => new ResolveFailedIntegrationEventReqDto());
     private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ResolveFailedIntegrationEventReqDto> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
         // Index 1 points to the resolve request, which has Id and ResolutionNotes.
         get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.IntegrationEventFailureV1DtoReflection.Descriptor.MessageTypes[1]; }
     }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string ResolutionNotes { get; set; }
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-public sealed partial class RetryFailedIntegrationEventReqDto : pb::IMessage<RetryFailedIntegrationEventReqDto>
+public sealed partial class RetryFailedIntegrationEventReqDto : ProtoMessage<RetryFailedIntegrationEventReqDto>, pb::IMessage<RetryFailedIntegrationEventReqDto>
     , pb::IBufferMessage
 {
     /// <summary>
@@ -177,15 +189,20 @@ public sealed partial class RetryFailedIntegrationEventReqDto : pb::IMessage<Ret
     /// </summary>
     private static readonly pb::MessageParser<RetryFailedIntegrationEventReqDto> _parser = new pb::MessageParser<RetryFailedIntegrationEventReqDto>(() => new RetryFailedIntegrationEventReqDto());
     private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<RetryFailedIntegrationEventReqDto> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
         // Index 2 points to the retry request, which has Id and ForceReplay.
         get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.IntegrationEventFailureV1DtoReflection.Descriptor.MessageTypes[2]; }
     }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public bool? ForceReplay { get; set; }
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-public sealed partial class FailedIntegrationEventRes : pb::IMessage<FailedIntegrationEventRes>
+public sealed partial class FailedIntegrationEventRes : ProtoMessage<FailedIntegrationEventRes>, pb::IMessage<FailedIntegrationEventRes>
     , pb::IBufferMessage
 {
     /// <summary>
@@ -193,16 +210,39 @@ public sealed partial class FailedIntegrationEventRes : pb::IMessage<FailedInteg
     /// </summary>
     private static readonly pb::MessageParser<FailedIntegrationEventRes> _parser = new pb::MessageParser<FailedIntegrationEventRes>(() => new FailedIntegrationEventRes());
     private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<FailedIntegrationEventRes> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
         // Index 3 points to the summary record used in list pages. It has 20 fields, from Id
         // through ResolutionNotes.
         get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.IntegrationEventFailureV1DtoReflection.Descriptor.MessageTypes[3]; }
     }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string EventId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string IntegrationEventName { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string HandlerType { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string SubscriptionClientName { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public int Status { get; set; }
+    public int FailureCategory { get; set; }
+    public string ExceptionType { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Message { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public int AttemptCount { get; set; }
+    public string FirstFailedAt { get; set; }
+    public string LastFailedAt { get; set; }
+    public string TenantIdentifier { get; set; }
+    public string CorrelationId { get; set; }
+    public string SourceModule { get; set; }
+    public string SourceDocCode { get; set; }
+    public string SourceRecordId { get; set; }
+    public string ResolvedAt { get; set; }
+    public string ResolvedBy { get; set; }
+    public string ResolutionNotes { get; set; }
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-public sealed partial class FailedIntegrationEventDetailRes : pb::IMessage<FailedIntegrationEventDetailRes>
+public sealed partial class FailedIntegrationEventDetailRes : ProtoMessage<FailedIntegrationEventDetailRes>, pb::IMessage<FailedIntegrationEventDetailRes>
     , pb::IBufferMessage
 {
     /// <summary>
@@ -210,6 +250,7 @@ public sealed partial class FailedIntegrationEventDetailRes : pb::IMessage<Faile
     /// </summary>
     private static readonly pb::MessageParser<FailedIntegrationEventDetailRes> _parser = new pb::MessageParser<FailedIntegrationEventDetailRes>(() => new FailedIntegrationEventDetailRes());
     private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<FailedIntegrationEventDetailRes> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
         // Index 4 points to the detail record. It repeats the 20 fields of the summary record and
@@ -218,10 +259,36 @@ public sealed partial class FailedIntegrationEventDetailRes : pb::IMessage<Faile
         // aligned.
         get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.IntegrationEventFailureV1DtoReflection.Descriptor.MessageTypes[4]; }
     }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public string Id { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string EventId { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string IntegrationEventName { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string HandlerType { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string SubscriptionClientName { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public int Status { get; set; }
+    public int FailureCategory { get; set; }
+    public string ExceptionType { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string Message { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public int AttemptCount { get; set; }
+    public string FirstFailedAt { get; set; }
+    public string LastFailedAt { get; set; }
+    public string TenantIdentifier { get; set; }
+    public string CorrelationId { get; set; }
+    public string SourceModule { get; set; }
+    public string SourceDocCode { get; set; }
+    public string SourceRecordId { get; set; }
+    public string ResolvedAt { get; set; }
+    public string ResolvedBy { get; set; }
+    public string ResolutionNotes { get; set; }
+    public string PayloadJson { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string EventTypeAssemblyQualifiedName { get; set => field = pb::ProtoPreconditions.CheckNotNull(value, "value"); } = "";
+    public string StackTrace { get; set; }
+    public string ExceptionDetailsJson { get; set; }
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-public sealed partial class FailedIntegrationEventPageRes : pb::IMessage<FailedIntegrationEventPageRes>
+public sealed partial class FailedIntegrationEventPageRes : ProtoMessage<FailedIntegrationEventPageRes>, pb::IMessage<FailedIntegrationEventPageRes>
     , pb::IBufferMessage
 {
     /// <summary>
@@ -229,15 +296,20 @@ public sealed partial class FailedIntegrationEventPageRes : pb::IMessage<FailedI
     /// </summary>
     private static readonly pb::MessageParser<FailedIntegrationEventPageRes> _parser = new pb::MessageParser<FailedIntegrationEventPageRes>(() => new FailedIntegrationEventPageRes());
     private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<FailedIntegrationEventPageRes> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
         // Index 5 points to the page result, which has Items and PageInfo.
         get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.IntegrationEventFailureV1DtoReflection.Descriptor.MessageTypes[5]; }
     }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.FailedIntegrationEventRes> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.FailedIntegrationEventRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-public sealed partial class FailedIntegrationEventResMessage : pb::IMessage<FailedIntegrationEventResMessage>
+public sealed partial class FailedIntegrationEventResMessage : ProtoMessage<FailedIntegrationEventResMessage>, pb::IMessage<FailedIntegrationEventResMessage>
     , pb::IBufferMessage
 {
     /// <summary>
@@ -245,16 +317,23 @@ public sealed partial class FailedIntegrationEventResMessage : pb::IMessage<Fail
     /// </summary>
     private static readonly pb::MessageParser<FailedIntegrationEventResMessage> _parser = new pb::MessageParser<FailedIntegrationEventResMessage>(() => new FailedIntegrationEventResMessage());
     private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<FailedIntegrationEventResMessage> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
         // Index 6 points to the single-record envelope. Its table entry carries one null
         // nested-type slot, for the Errors map entry, which has no CLR class of its own.
         get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.IntegrationEventFailureV1DtoReflection.Descriptor.MessageTypes[6]; }
     }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.FailedIntegrationEventDetailRes Data { get; set; }
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-public sealed partial class FailedIntegrationEventPageResMessage : pb::IMessage<FailedIntegrationEventPageResMessage>
+public sealed partial class FailedIntegrationEventPageResMessage : ProtoMessage<FailedIntegrationEventPageResMessage>, pb::IMessage<FailedIntegrationEventPageResMessage>
     , pb::IBufferMessage
 {
     /// <summary>
@@ -263,12 +342,19 @@ public sealed partial class FailedIntegrationEventPageResMessage : pb::IMessage<
     /// </summary>
     private static readonly pb::MessageParser<FailedIntegrationEventPageResMessage> _parser = new pb::MessageParser<FailedIntegrationEventPageResMessage>(() => new FailedIntegrationEventPageResMessage());
     private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<FailedIntegrationEventPageResMessage> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
         // Index 7 points to the paged-list envelope. It is the last entry in the type table, so
         // appending a message after it does not shift this index.
         get { return global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.IntegrationEventFailureV1DtoReflection.Descriptor.MessageTypes[7]; }
     }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    protected override ref pb::UnknownFieldSet UnknownFields { get { return ref _unknownFields; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.FailedIntegrationEventPageRes Data { get; set; }
 }
 
 #endregion
