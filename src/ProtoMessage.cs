@@ -1,5 +1,4 @@
 #pragma warning disable 1591, 8981
-#region Designer generated code
 
 using System;
 using System.Linq;
@@ -365,5 +364,3 @@ namespace App.Grpc.Protobuf {
     }
   }
 }
-
-#endregion Designer generated code
