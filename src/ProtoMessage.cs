@@ -5,7 +5,6 @@ using System.Linq;
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
-using pbwkt = global::Google.Protobuf.WellKnownTypes;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf {
 
