@@ -208,7 +208,7 @@ namespace App.Grpc.Protobuf {
       return (V) accessor.GetValue(message);
     }
 
-    protected bool IsDefault(V value) {
+    private bool IsDefault(V value) {
       return comparer.Equals(value, defaultValue);
     }
 
