@@ -208,8 +208,9 @@ namespace App.Grpc.Protobuf {
       return (V) accessor.GetValue(message);
     }
 
+    // As protoc's `!= 0D`, a plain double of -0.0 is unset like 0.0; the codec's bitwise default test would keep it.
     private bool IsDefault(V value) {
-      return comparer.Equals(value, defaultValue);
+      return typeof(V) == typeof(double) ? (double) (object) value == 0D : comparer.Equals(value, defaultValue);
     }
 
     // A wrapper that is set keeps its value when the incoming one is the wrapped type's default.
@@ -225,11 +226,15 @@ namespace App.Grpc.Protobuf {
     }
 
     internal override void Write(ref pb::WriteContext output, pb::IMessage message) {
-      codec.WriteTagAndValue(ref output, Get(message));
+      V value = Get(message);
+      if (!IsDefault(value)) {
+        codec.WriteTagAndValue(ref output, value);
+      }
     }
 
     internal override int Size(pb::IMessage message) {
-      return codec.CalculateSizeWithTag(Get(message));
+      V value = Get(message);
+      return IsDefault(value) ? 0 : codec.CalculateSizeWithTag(value);
     }
 
     internal override void Merge(pb::IMessage message, pb::IMessage other) {

@@ -71,6 +71,13 @@ namespace App.Grpc.Protobuf.Tests {
       // Parsing the two messages' bytes one after the other merges the same way.
       byte[] both = First.ToByteArray().Concat(Second.ToByteArray()).ToArray();
       Assert.Equal(merged, CommonEditOrderLineRequest.Parser.ParseFrom(both));
+
+      // A plain double of -0.0 is unset, as 0.0 is: it is not written and does not replace a value.
+      var negativeZero = new CommonOrderLineResponse { Qty = -0.0 };
+      Assert.Empty(negativeZero.ToByteArray());
+      var response = new CommonOrderLineResponse { Qty = 2 };
+      response.MergeFrom(negativeZero);
+      Assert.Equal(2d, response.Qty);
     }
 
     [Fact]
