@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.CustomSharedLib.v1 {
 
-  /// <summary>Holder for reflection information generated from app/customsharedlib/v1/document-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/customsharedlib/v1/document-v1.proto</summary>
   public static partial class DocumentV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for app/customsharedlib/v1/document-v1.proto</summary>
+    /// <summary>File descriptor for api/customsharedlib/v1/document-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
