@@ -9,7 +9,7 @@ using Xunit;
 
 namespace App.Grpc.Protobuf.Tests {
 
-  /// <summary>One test per job: each service contract and each DTO file, used as a caller uses them.</summary>
+  /// <summary>Each service contract and each DTO file, used as a caller uses them.</summary>
   public class ContractTests {
 
     private static readonly FileDescriptor[] ServiceFiles = {
